@@ -249,6 +249,7 @@ namespace ValnoDex
 						if (i < result.Length - 2)
 						{
 							int j = i;
+							dat_x = 0; dat_y = 0;
 							for (int dat_cnt = 0; dat_cnt < 2; dat_cnt++)
 							{
 								i++;
@@ -260,7 +261,7 @@ namespace ValnoDex
 									else { dat_y = dat; }
 								}
 							}
-							res_flg = true; res_x = dat_x; res_y = dat_y;
+							if (dat_x >= 1 && dat_y >= 1) { res_flg = true; res_x = dat_x; res_y = dat_y; }
 						}
 						break;
 					case "-nosound":

@@ -142,6 +142,7 @@ namespace ValnoDex.Tests
 		[InlineData(null, "mcd.exe")]
 		[InlineData("-brightness -window", "mcd.exe -window")]
 		[InlineData("-brightness 101 -rotatestick2 361", "mcd.exe")]
+		[InlineData("-res abc 600 -res 800 600 -res 0 480", "mcd.exe -res 800 600")]
 		[InlineData("-rotatestick2 45", "mcd.exe -rotatestick2 45")]
 		[InlineData("-rotaterightstick 45", "mcd.exe -rotatestick2 45")]
 		public void LoadOptionRules(string content, string batch)
