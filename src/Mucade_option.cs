@@ -88,8 +88,7 @@ namespace ValnoDex
 			// Height follows width at 3:4 in integer division, e.g. 800 gives 600 and 9999 gives
 			// 7499, clamped to the box range 1..9999.
 			if (fixedRatio_flg) {
-				int val = 0;
-				val = (int)resX_numericUpDown.Value * 3 / 4;
+				int val = (int)resX_numericUpDown.Value * 3 / 4;
 				if (val < 1) { val = 1; }
 				else if (val > 9999) { val = 9999; }
 
@@ -110,10 +109,9 @@ namespace ValnoDex
 			}
 
 			if (fixedRatio_flg) {
-				int val = 0;
 				// Width follows height at 4:3, e.g. 600 gives 800. 9999 gives 13332, which is
 				// clamped to 9999 and so breaks the ratio at the top of the range.
-				val = (int)resY_numericUpDown.Value * 4 / 3;
+				int val = (int)resY_numericUpDown.Value * 4 / 3;
 				if (val < 1) { val = 1; }
 				else if (val > 9999) { val = 9999; }
 
@@ -127,8 +125,7 @@ namespace ValnoDex
 		private void ok_button_Click(object sender, EventArgs e)
 		{
 			setFlags();
-			bool result = false;
-			result = flags.saveOption(0, "");
+			bool result = flags.saveOption(0, "");
 			if (!result) {
 				MessageBox.Show("ファイルの保存に失敗しました…。", "",
 								MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -146,8 +143,7 @@ namespace ValnoDex
 			sfd.InitialDirectory = fileIO.GetAppPath();
 			// A cancelled save dialog leaves the form open.
 			if (sfd.ShowDialog() == DialogResult.OK) {
-				bool result = false;
-				result = flags.saveOption(1, sfd.FileName);
+				bool result = flags.saveOption(1, sfd.FileName);
 				if (!result) {
 					MessageBox.Show("ファイルの保存に失敗しました…。", "",
 									MessageBoxButtons.OK, MessageBoxIcon.Warning);
