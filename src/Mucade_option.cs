@@ -216,9 +216,8 @@ namespace ValnoDex
 		/// </summary>
 		public void loadOption()
 		{
-			string[] result;
 			string[] split_str = { " " };
-			result = fileIO.loadFile("options.ini",split_str);
+			string[] result = fileIO.loadFile("options.ini",split_str);
 
 			int dat = 0,dat_x = 0,dat_y = 0;
 
@@ -297,63 +296,49 @@ namespace ValnoDex
 		/// </summary>
 		public bool saveOption(int mode,string filename)
 		{
-			string[] result;
 			System.Collections.ArrayList result_arr = new System.Collections.ArrayList();
-			string str;
 
 			if (brightness_flg)
 			{
-				str = "-brightness " + brightness.ToString();
-				result_arr.Add(str);
+				result_arr.Add("-brightness " + brightness.ToString());
 			}
 			if (window_flg)
 			{
-				str = "-window";
-				result_arr.Add(str);
+				result_arr.Add("-window");
 			}
 			if (res_flg)
 			{
-				str = "-res " + res_x.ToString() + " " + res_y.ToString();
-				result_arr.Add(str);
+				result_arr.Add("-res " + res_x.ToString() + " " + res_y.ToString());
 			}
 			if (noSound_flg)
 			{
-				str = "-nosound";
-				result_arr.Add(str);
+				result_arr.Add("-nosound");
 			}
 			if (buttonReversed_flg)
 			{
-				str = "-exchange";
-				result_arr.Add(str);
+				result_arr.Add("-exchange");
 			}
 			if (rotate_flg)
 			{
-				str = "-rotatestick2 " + rotate;
-				result_arr.Add(str);
+				result_arr.Add("-rotatestick2 " + rotate);
 			}
 			if (reverse_flg)
 			{
-				str = "-reversestick2";
-				result_arr.Add(str);
+				result_arr.Add("-reversestick2");
 			}
 			if (axis5_flg)
 			{
-				str = "-enableaxis5";
-				result_arr.Add(str);
+				result_arr.Add("-enableaxis5");
 			}
 
-			result = (string[])result_arr.ToArray(typeof(string));
-
-			bool isSaved=false;
+			string[] result = (string[])result_arr.ToArray(typeof(string));
 
 			switch (mode)
 			{
 				case 0:
-					isSaved = fileIO.saveFileIni("options.ini", result);
-					return isSaved;
+					return fileIO.saveFileIni("options.ini", result);
 				case 1:
-					isSaved = fileIO.saveFileBat(filename, result);
-					return isSaved;
+					return fileIO.saveFileBat(filename, result);
 				default:
 					break;
 			}
