@@ -31,7 +31,6 @@ namespace ValnoDex
 		/// </summary>
 		public static string[] loadFile(string filename, string[] split_str)
 		{
-			string[] result;
 			System.Collections.ArrayList list_arr = new System.Collections.ArrayList();
 			try
 			{
@@ -46,8 +45,7 @@ namespace ValnoDex
 			}
 			catch
 			{
-				result = new string[0];
-				return result;
+				return new string[0];
 			}
 
 			string str = "";
@@ -62,8 +60,7 @@ namespace ValnoDex
 					list_ss.Add(str_);
 				}
 			}
-			result = (string[])list_ss.ToArray(typeof(string));
-			return result;
+			return (string[])list_ss.ToArray(typeof(string));
 		}
 		
 		/// <summary>
@@ -99,8 +96,7 @@ namespace ValnoDex
 		/// </summary>
 		public static bool saveFileBat(string filename, string[] str_arr)
 		{
-			string str = "";
-			str = "mcd.exe";
+			string str = "mcd.exe";
 
 			foreach (string str_value in str_arr)
 			{
