@@ -34,8 +34,8 @@ namespace ValnoDex.Properties {
         }
         
         /// <summary>
-        ///   現在のスレッドの CurrentUICulture プロパティをすべてのリソースの現在のスレッドの CurrentUICulture プロパテをすべてのリソース
-        ///   観察するリソースのケースを上書きします。
+        ///   このリソース クラスを使用するすべてのリソース検索で、
+        ///   現在のスレッドの CurrentUICulture プロパティを上書きします。
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
